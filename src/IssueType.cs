@@ -1,0 +1,6 @@
+namespace outlook2jira.RemoteClient
+{
+    public class IssueType
+    {
+    }
+}
